@@ -47,6 +47,14 @@ namespace ExamFSFR
       ((ISupportInitialize)this.bindingSource).BeginInit();
       ((ISupportInitialize)this._dsTest).BeginInit();
       this.SuspendLayout();
+      this._dataGridName.DataPropertyName = "Name";
+      this._dataGridName.HeaderText = "Name";
+      this.Column1.DataPropertyName = "Count";
+      this.Column1.HeaderText = "Count";
+      this.dataGridTest.DataPropertyName = "Test";
+      this.dataGridTest.HeaderText = "Test";
+      this.dataGridPosit.DataPropertyName = "Posit";
+      this.dataGridPosit.HeaderText = "Position";
       this.dataGrid.AllowUserToAddRows = false;
       this.dataGrid.Columns.AddRange(new DataGridViewColumn[] {
         this._dataGridName,
@@ -57,6 +65,7 @@ namespace ExamFSFR
       this.dataGrid.Dock = DockStyle.Fill;
       this.dataGrid.RowPrePaint += new DataGridViewRowPrePaintEventHandler(this.dataGrid_RowPrePaint);
       this.bindingSource.DataSource = this._dsTest;
+      this.bindingSource.DataMember = "Theme";
       this.Controls.Add(this.dataGrid);
       this.Load += new EventHandler(this.Theme_Load);
       ((ISupportInitialize)this.dataGrid).EndInit();

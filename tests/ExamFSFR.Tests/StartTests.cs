@@ -11,6 +11,7 @@ namespace ExamFSFR.Tests
   /// <summary>
   /// The start's steps: SetInfo, Trial and the user data.
   /// </summary>
+  [Collection("Forms")]
   public class StartTests
   {
     private static string NewFolder()
