@@ -10,14 +10,14 @@ namespace ExamFSFR
   public class Theme : Form
   {
     private DataGridView dataGrid;
-    private ExamFSFR.Schema.dsTest _dsTest;
+    private dsTest _dsTest;
     private BindingSource bindingSource;
     private IContainer components;
     private DataGridViewTextBoxColumn _dataGridName;
-    private DataGridViewTextBoxColumn Column1;
+    private DataGridViewTextBoxColumn dataGridCount;
     private DataGridViewTextBoxColumn dataGridTest;
     private DataGridViewTextBoxColumn dataGridPosit;
-    private ExamFSFR.Schema.dsTest _tempdata;
+    private dsTest _tempdata;
     private bool _disposed;
 
     protected override void Dispose(bool disposing)
@@ -38,19 +38,19 @@ namespace ExamFSFR
       this.components = new Container();
       this.dataGrid = new DataGridView();
       this._dataGridName = new DataGridViewTextBoxColumn();
-      this.Column1 = new DataGridViewTextBoxColumn();
+      this.dataGridCount = new DataGridViewTextBoxColumn();
       this.dataGridTest = new DataGridViewTextBoxColumn();
       this.dataGridPosit = new DataGridViewTextBoxColumn();
       this.bindingSource = new BindingSource(this.components);
-      this._dsTest = new ExamFSFR.Schema.dsTest();
+      this._dsTest = new dsTest();
       ((ISupportInitialize)this.dataGrid).BeginInit();
       ((ISupportInitialize)this.bindingSource).BeginInit();
       ((ISupportInitialize)this._dsTest).BeginInit();
       this.SuspendLayout();
       this._dataGridName.DataPropertyName = "Name";
       this._dataGridName.HeaderText = "Name";
-      this.Column1.DataPropertyName = "Count";
-      this.Column1.HeaderText = "Count";
+      this.dataGridCount.DataPropertyName = "Count";
+      this.dataGridCount.HeaderText = "Count";
       this.dataGridTest.DataPropertyName = "Test";
       this.dataGridTest.HeaderText = "Test";
       this.dataGridPosit.DataPropertyName = "Posit";
@@ -58,7 +58,7 @@ namespace ExamFSFR
       this.dataGrid.AllowUserToAddRows = false;
       this.dataGrid.Columns.AddRange(new DataGridViewColumn[] {
         this._dataGridName,
-        this.Column1,
+        this.dataGridCount,
         this.dataGridTest,
         this.dataGridPosit });
       this.dataGrid.DataSource = this.bindingSource;
@@ -86,7 +86,7 @@ namespace ExamFSFR
       return true;
     }
 
-    private void Theme_Load(object sender, System.EventArgs e)
+    private void Theme_Load(object sender, EventArgs e)
     {
       // The data set passed in is merged into the grid's bound copy on load; a null one leaves the
       // grid empty.
