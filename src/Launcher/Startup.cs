@@ -34,12 +34,9 @@ namespace Launcher
 
       Application.Run(new Wellcome());
 
-      string userDataPath = string.Concat(new object[] {
-        Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-        Path.DirectorySeparatorChar,
-        StatMain.FolderLocalSettingName,
-        Path.DirectorySeparatorChar,
-        ResourceStrings.AIRTFPqx3(83698) });
+      string userDataPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)
+        + Path.DirectorySeparatorChar + StatMain.FolderLocalSettingName
+        + Path.DirectorySeparatorChar + ResourceStrings.AIRTFPqx3(83698);
       StatMain._user_data = new UserData(userDataPath);
 
       // If the user data fails to load, the main window is never opened.
